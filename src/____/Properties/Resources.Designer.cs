@@ -22,10 +22,11 @@ namespace 图片对比.Properties
         {
             get
             {
-                return null;
+                return resourceCulture;
             }
             set
             {
+                resourceCulture = value;
             }
         }
 
@@ -34,7 +35,12 @@ namespace 图片对比.Properties
         {
             get
             {
-                return null;
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    ResourceManager temp = new ResourceManager("图片对比.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
 
@@ -42,7 +48,8 @@ namespace 图片对比.Properties
         {
             get
             {
-                return null;
+                object obj = ResourceManager.GetObject("lock_it", resourceCulture);
+                return ((Bitmap)(obj));
             }
         }
 
@@ -50,7 +57,8 @@ namespace 图片对比.Properties
         {
             get
             {
-                return null;
+                object obj = ResourceManager.GetObject("lock_no", resourceCulture);
+                return ((Bitmap)(obj));
             }
         }
     }
