@@ -10,8 +10,8 @@ namespace 图片对比.Properties
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0"), DebuggerNonUserCode]
     internal class Resources
     {
-        private static System.Resources.ResourceManager resourceMan;
-        private static System.Globalization.CultureInfo resourceCulture;
+        private static ResourceManager resourceMan;
+        private static CultureInfo resourceCulture;
 
         internal Resources()
         {
@@ -35,10 +35,9 @@ namespace 图片对比.Properties
         {
             get
             {
-                if (object.ReferenceEquals(resourceMan, null))
+                if (resourceMan == null)
                 {
-                    ResourceManager temp = new ResourceManager("图片对比.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new ResourceManager("图片对比.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
@@ -48,8 +47,7 @@ namespace 图片对比.Properties
         {
             get
             {
-                object obj = ResourceManager.GetObject("lock_it", resourceCulture);
-                return ((Bitmap)(obj));
+                return (Bitmap)ResourceManager.GetObject("lock_it", resourceCulture);
             }
         }
 
@@ -57,8 +55,7 @@ namespace 图片对比.Properties
         {
             get
             {
-                object obj = ResourceManager.GetObject("lock_no", resourceCulture);
-                return ((Bitmap)(obj));
+                return (Bitmap)ResourceManager.GetObject("lock_no", resourceCulture);
             }
         }
     }
